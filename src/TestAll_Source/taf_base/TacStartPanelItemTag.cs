@@ -1,0 +1,11 @@
+namespace DRAVEVIO.Robotics.Taf.Base
+{
+	public enum TacStartPanelItemTag
+	{
+		Main,
+		Sub,
+		SystemLeft,
+		SystemRight,
+		Hidden,
+	}
+}

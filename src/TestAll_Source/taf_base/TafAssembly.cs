@@ -1,0 +1,56 @@
+using DRAVEVIO.Robotics.Dcl;
+using System;
+using System.Reflection;
+
+namespace DRAVEVIO.Robotics.Taf.Base
+{
+
+	public abstract class TafAssembly
+	{
+		private const string ThisName = "TafAssembly.cs";
+
+		// running on Desktop or device
+		private static bool _runningUnderWinCE;
+
+		// works under WinCE and Windows 
+		static TafAssembly()
+		{
+			try
+			{
+				if( Environment.OSVersion.Platform == PlatformID.WinCE )
+				{
+					_runningUnderWinCE = true;
+				}
+				else
+				{
+					_runningUnderWinCE = false;
+				}
+			}
+			catch( Exception e )
+			{
+				ExceptionHelp.GenerateException( ThisName, "TafAssembly", e );
+			}
+		}
+
+		public static Assembly Load( string assemblyName )
+		{
+			Assembly a = null;
+			try
+			{
+				if( _runningUnderWinCE )
+				{
+					a = Assembly.LoadFrom( assemblyName );
+				}
+				else
+				{
+					a = Assembly.Load( assemblyName );
+				}
+			}
+			catch( Exception e )
+			{
+				ExceptionHelp.GenerateException( ThisName, "Load", e );
+			}
+			return a;
+		}
+	}
+}
