@@ -20,6 +20,9 @@ namespace TacList
 	/// </summary>
 	public static class Program
 	{
+		/// <summary>
+		/// Lists the TACs of each assembly named in <paramref name="args"/>; 1 when none is named.
+		/// </summary>
 		public static int Main( string[] args )
 		{
 			if( args.Length == 0 )
