@@ -8,21 +8,21 @@ namespace DRAVEVIO.Robotics.Taf.Base
 		private bool _isFlashButton;
 		public bool IsFlashButton {
 			get {
-				return this._isFlashButton;
+				return _isFlashButton;
 			}
 			set {
-				this._isFlashButton = value;
+				_isFlashButton = value;
 			}
 		}
 		
 		public TacFlashButtonAttribute()
 		{
-			this.IsFlashButton = true;
+			IsFlashButton = true;
 		}
 		
 		public TacFlashButtonAttribute(bool isFlashButton)
 		{
-			this.IsFlashButton = isFlashButton;
+			IsFlashButton = isFlashButton;
 		}
 		
 	}
