@@ -34,23 +34,23 @@ namespace DRAVEVIO.Robotics.Taf.Base
 
 		public static Assembly Load( string assemblyName )
 		{
-			Assembly a = null;
+			Assembly assembly = null;
 			try
 			{
 				if( _runningUnderWinCE )
 				{
-					a = Assembly.LoadFrom( assemblyName );
+					assembly = Assembly.LoadFrom( assemblyName );
 				}
 				else
 				{
-					a = Assembly.Load( assemblyName );
+					assembly = Assembly.Load( assemblyName );
 				}
 			}
 			catch( Exception e )
 			{
 				ExceptionHelp.GenerateException( ThisName, "Load", e );
 			}
-			return a;
+			return assembly;
 		}
 	}
 }
