@@ -8,7 +8,7 @@ namespace DRAVEVIO.Robotics.Taf.Base
 	{
 		/// <summary>
 		/// Call from framework when Tac is made visible.
-		/// Object that implements this interface and is aq TAC decides
+		/// Object that implements this interface and is a TAC decides
 		/// that he should use this instead of normal Tac calls like Load.
 		/// </summary>
 		void Activate();

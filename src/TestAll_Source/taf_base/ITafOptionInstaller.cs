@@ -14,7 +14,7 @@ namespace DRAVEVIO.Robotics.Taf.Base
 		/// <summary>
 		/// Gets the message of an option installation error code
 		/// </summary>
-		/// <param name="code">Errror code</param>
+		/// <param name="code">Error code</param>
 		/// <returns>An error message</returns>
 		string GetErrorMessage( int code );
 	}

@@ -8,12 +8,12 @@ namespace DRAVEVIO.Robotics.Taf.Base
 	public interface ITpsResourceManager
 	{
 		/// <summary>
-		/// Create a a TPS resource manager.
+		/// Create a TPS resource manager.
 		/// </summary>
 		/// <param name="basename">Resource base name.</param>
-		/// <param name="a">Assedmbly.</param>
+		/// <param name="assembly">Assembly.</param>
 		/// <returns>Resource manager, null if none.</returns>
-		ResourceManager CreateTpsResourceManager( string basename, Assembly a );
+		ResourceManager CreateTpsResourceManager( string basename, Assembly assembly );
 		
 		/// <summary>
 		/// Set the option search paths.
